@@ -341,13 +341,13 @@ namespace ws_inventariopv.ws_pventa1 {
     public delegate void SacarFacturaDetArticuloCompletedEventHandler(object sender, SacarFacturaDetArticuloCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
+    public delegate void SacarFacturaDetCalravexCompletedEventHandler(object sender, SacarFacturaDetCalravexCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
     public delegate void SacarFacturaDetCanjeCompletedEventHandler(object sender, SacarFacturaDetCanjeCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
     public delegate void SacarFacturaDetCompletedEventHandler(object sender, SacarFacturaDetCompletedEventArgs e);
-    
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
-    public delegate void SacarFacturaDetDifarmesCompletedEventHandler(object sender, SacarFacturaDetDifarmesCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
     public delegate void SacarUltimaFacturaClienteCompletedEventHandler(object sender, SacarUltimaFacturaClienteCompletedEventArgs e);
