@@ -1129,7 +1129,7 @@ namespace ws_inventariopv.ws_pventa1 {
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
     public delegate void LN_Promociones_guardarDevolucionesClientesCompletedEventHandler(object sender, LN_Promociones_guardarDevolucionesClientesCompletedEventArgs e);
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
     public delegate void LN_Promociones_guardarPromocionCompletedEventHandler(object sender, LN_Promociones_guardarPromocionCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.1586.0")]
